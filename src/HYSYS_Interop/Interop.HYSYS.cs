@@ -357,4 +357,25 @@ namespace HYSYS
             set;
         }
     }
+
+    /// <summary>
+    /// Extends: (none)
+    /// </summary>
+    public interface _IRoot
+    {
+    }
+
+    /// <summary>
+    /// Extends: HYSYS._IRoot
+    /// </summary>
+    public interface _HVariable : _IRoot
+    {
+    }
+
+    /// <summary>
+    /// Extends: HYSYS._IRoot
+    /// </summary>
+    public interface _HFlexVariable : _IRoot
+    {
+    }
 }
