@@ -38,7 +38,7 @@ namespace HyExtn3
             object result;
             try
             {
-                var testdee = (COMPropPkg)HyPropPackage;
+                var propPackage = (COMPropPkg)HyPropPackage;
                 object testdeea;
                 if (PhaseTypeModelEnum == 4)
                 {
@@ -49,7 +49,7 @@ namespace HyExtn3
                     testdeea = PhaseType_enum.ptLiquidPhase;
                 }
                 var phaseType = (PhaseType_enum)Conversions.ToInteger(testdeea);
-                result = testdee.PropertyArrayCalculation(T, p, moleFraction, phaseType, COMThermoPropName);
+                result = propPackage.PropertyArrayCalculation(T, p, moleFraction, phaseType, COMThermoPropName);
             }
             catch (Exception)
             {
