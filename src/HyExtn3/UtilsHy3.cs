@@ -18,8 +18,7 @@ namespace HyExtn3
 
         public RealFlexVariable getPropertyVector(ref _Fluid afluid, ref string HYpetroPropName, ref bool isFluid, ref short compPosition)
         {
-            object obj = ((PropertyVectors)NewLateBinding.LateGet(afluid, null, "PropertyVectors", new object[0], null, null, null)).Add(HYpetroPropName, Missing.Value);
-            var propertyVector = (PropertyVector)obj;
+            var propertyVector = (PropertyVector)((PropertyVectors)NewLateBinding.LateGet(afluid, null, "PropertyVectors", new object[0], null, null, null)).Add(HYpetroPropName, Missing.Value);
             RealFlexVariable result;
             if (!isFluid)
             {
@@ -39,16 +38,15 @@ namespace HyExtn3
             try
             {
                 var propPackage = (COMPropPkg)HyPropPackage;
-                object testdeea;
+                PhaseType_enum phaseType;
                 if (PhaseTypeModelEnum == 4)
                 {
-                    testdeea = PhaseType_enum.ptVapourPhase;
+                    phaseType = PhaseType_enum.ptVapourPhase;
                 }
                 else
                 {
-                    testdeea = PhaseType_enum.ptLiquidPhase;
+                    phaseType = PhaseType_enum.ptLiquidPhase;
                 }
-                var phaseType = (PhaseType_enum)Conversions.ToInteger(testdeea);
                 result = propPackage.PropertyArrayCalculation(T, p, moleFraction, phaseType, COMThermoPropName);
             }
             catch (Exception)
